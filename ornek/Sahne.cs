@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using UnityStandardAssets.CrossPlatformInput;
 
 var duman = new GameObject ("duman");
-duman.AddComponent<yaAllah> ();
+duman.AddComponent<Duman> ();
 var ball = new GameObject ("gulle");
 ball.AddComponent<gulle> ().duman = duman.transform;
 var top = new GameObject ("top");

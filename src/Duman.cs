@@ -1,6 +1,6 @@
 using UnityEngine;
 using UnityStandardAssets.ImageEffects;
-public class yaAllah : MonoBehaviour {
+public class Duman : MonoBehaviour {
 
 	float gizlemeSuresi = 1f;
 
