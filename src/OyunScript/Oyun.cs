@@ -46,9 +46,9 @@ namespace OyunScript {
 			// timestamp starts at zero, so the first shot fires at once; later shots wait
 			// timeBetweenShots, e.g. fired at 3.2 s, next at 4.2 s.
 			if (Time.time>=timestamp && CrossPlatformInputManager.GetButton("Jump")) {
-				var newRegidBody = Instantiate (projectile, direction.position, shotPos.rotation) as Rigidbody;
-				var newGo=Instantiate(animationTile, direction.position, shotPos.rotation) as GameObject;
-				newRegidBody.AddForce (direction.forward * shotForce);
+				var newRigidbody = Instantiate (projectile, direction.position, shotPos.rotation);
+				Instantiate(animationTile, direction.position, shotPos.rotation);
+				newRigidbody.AddForce (direction.forward * shotForce);
 				timestamp = Time.time + timeBetweenShots;
 			}
 
