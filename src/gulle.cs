@@ -11,9 +11,7 @@ public class gulle : MonoBehaviour {
 			Instantiate (duman, transform.position, Quaternion.identity);
 			Destroy(gameObject);
 			// Each brick hit adds ten, so forty hits reach the 400 that loads the next level.
-			int i = PlayerPrefs.GetInt ("puan");
-			int j=i + 10;
-			PlayerPrefs.SetInt ("puan", j);
+			PlayerPrefs.SetInt ("puan", PlayerPrefs.GetInt ("puan") + 10);
 			puanAlani = GameObject.Find("puanAlani").GetComponent<Text>();
 			puanAlani.text =PlayerPrefs.GetInt ("puan").ToString();
 	}
